@@ -1,0 +1,46 @@
+using UnityEngine;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine.SceneManagement;
+
+public class ToHomeScene3 : MonoBehaviour {
+	
+
+	public bool delete = false;
+
+	
+	// Use this for initialization
+	void Awake () {
+	
+	}
+	public void ButtonPush() {
+		StartCoroutine("E");
+		
+		
+		
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+	
+	private IEnumerator E()
+	{
+		
+		GameObject obj = GameObject.Find("BackGround");
+		Object.Destroy(obj);
+		
+		yield return new WaitForSeconds (0.3f);
+		
+		int guu = PlayerPrefs.GetInt("CLEARSTAGE");
+		if(guu ==2){
+			SceneManager.LoadScene ("HomeScene2" );}
+		else if(guu ==3){
+			SceneManager.LoadScene ("HomeScene3" );}
+		else{
+			SceneManager.LoadScene ("HomeScene1" );}
+
+
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+public class child : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+		
+		transform.parent = GameObject.Find("coincall").transform;
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class coin_tukuru3 : MonoBehaviour {
+
+	public GameObject coin3;
+	
+	// Use this for initialization
+	void Start () {
+		float sueedoX = Random.Range(60f,260f);
+		float sueedoY = Random.Range(8f,10f);
+		float sueedoZ = Random.Range(0f,0f);
+		
+		Instantiate(coin3,new Vector2(sueedoX , sueedoY),Quaternion.identity);
+	}
+}

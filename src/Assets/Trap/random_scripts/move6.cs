@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class move6 : MonoBehaviour
+{
+    void Start()
+    {
+        initialPosition = transform.position;
+    }
+
+    private Vector3 initialPosition;
+
+    void Update()
+    {
+        transform.position = new Vector3(transform.position.x, Mathf.PingPong(Time.time, 8), transform.position.z);
+    }
+}

@@ -1,0 +1,39 @@
+using UnityEngine;
+using System.IO;
+using UnityEngine.UI;
+
+public class rankinghyouji2 : MonoBehaviour
+{
+
+    private string guitxt = string.Empty;
+
+    // Update is called once per frame
+    void Update()
+    {
+        ReadFile();
+        GetComponent<Text>().text = guitxt;
+    }
+
+    /// ロードしたテキストファイルの内容を読み込む
+    private void ReadFile()
+    {
+        FileInfo fi = new FileInfo(Application.persistentDataPath + "/sort2.txt");
+        try
+        {
+            using (StreamReader sr = new StreamReader(fi.OpenRead()))
+            {
+                guitxt = sr.ReadToEnd();
+            }
+        }
+        catch (System.Exception e)
+        {
+            guitxt = SetDefaultText();
+        }
+    }
+
+    private string SetDefaultText()
+    {
+        string text = "---";
+        return text;
+    }
+}

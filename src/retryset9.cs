@@ -1,0 +1,21 @@
+using UnityEngine;
+
+#if UNITY_EDITOR
+using UnityEditor;
+using UnityEditor.SceneManagement;
+#endif
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public class retryset9 : MonoBehaviour {
+
+	//リスタート機能のための関数です。
+	void Start () {
+		PlayerPrefs.SetInt("RETRY",9);
+
+	}
+
+	void Update () {
+
+	}
+}

@@ -1,0 +1,35 @@
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using UnityEngine;
+
+public class setumeizumi : MonoBehaviour 
+{
+
+	// Use this for initialization
+	void Start () 
+	{
+		
+	}
+	
+	// Update is called once per frame
+	void Update () 
+	{
+	int setumeizumi = PlayerPrefs.GetInt("SETUMEIZUMI");
+		int agreement = PlayerPrefs.GetInt ("Is_agreement");
+
+
+
+
+		if (setumeizumi == 1) 
+		{
+				SceneManager.LoadScene ("ToHomeScene");
+		}
+
+
+		if(setumeizumi!=1)
+		{
+			SceneManager.LoadScene("irasutosetumei");
+		}
+
+	}
+}

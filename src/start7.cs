@@ -1,0 +1,28 @@
+using UnityEngine;
+using System.Collections;
+
+public class start7 : MonoBehaviour {
+	void Start(){
+	}
+
+	public void ButtonPush()
+	{
+		StartCoroutine ("E");
+
+
+	}
+
+	void Update()
+	{
+
+
+	}
+
+	IEnumerator E()
+	{
+		yield return new WaitForSeconds (0.3f);
+
+		UnityEngine.SceneManagement.SceneManager.LoadScene ("StageScene7");
+
+	}
+}

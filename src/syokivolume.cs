@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class syokivolume : MonoBehaviour {
+
+
+	void Start () {
+		
+	}
+
+
+	void Update () {
+	
+	}
+}

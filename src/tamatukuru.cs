@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class tamatukuru : MonoBehaviour {
+
+	public GameObject tama;
+	private bool hassya;
+
+	// Use this for initialization
+	void Start () {
+	
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		float vol = GameObject.Find ("Character").GetComponent<CharacterScript> ().GetAveragedVolume ();
+		if (vol >= 0.025f && !hassya) {
+					GameObject.Find ("sound2").GetComponent<shotsound> ().enabled = true;
+			Instantiate (tama, transform.position + new Vector3 (0f, 0f, 0f), transform.rotation);
+					hassya = true;
+					Invoke ("a", 3f);
+			}
+	}
+
+	void a(){
+		hassya = false;
+	}
+}

@@ -1,0 +1,29 @@
+using UnityEngine;
+
+/// <summary>
+/// 敵キャラクラス
+/// </summary>
+public class teki4 : MonoBehaviour {
+
+	/// <summary>
+	/// 動かすのに使用する
+	/// </summary>
+	private Rigidbody2D rigidbody2D;
+
+	
+	void Start() {
+		
+		rigidbody2D = GetComponent<Rigidbody2D>();
+	}
+	
+	void Update() {
+
+			float v = rigidbody2D.velocity.y;
+			if (v == 0) {
+					rigidbody2D.AddForce (Vector2.up * 750);
+			}
+
+	}
+	
+
+}

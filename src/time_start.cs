@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class time_start : MonoBehaviour {
+	
+
+	
+	void Start ()
+	{
+			GameObject.Find("timetext").GetComponent<times>().enabled = true;
+	}
+
+	void Update () {
+	
+	}
+}

@@ -21,7 +21,7 @@ public class quit3 : MonoBehaviour {
         PlayerPrefs.SetFloat("TIMETIME", 0);
         PlayerPrefs.SetFloat("SCORE", 0);
         PlayerPrefs.SetInt("movement", 0);
-        PlayerPrefs.SetInt("kaisuu", 0);
+        PlayerPrefs.SetInt("KAISUU", 0);
         Application.Quit();
     }
 }

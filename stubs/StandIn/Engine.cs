@@ -30,6 +30,9 @@ namespace StandIn
 
 		public static string ActiveScene { get; private set; } = "";
 
+		// The objects of the loaded scene, in the order they were made.
+		public static List<GameObject> Objects { get { return Scene(); } }
+
 		public static void Print(string line)
 		{
 			Console.WriteLine(line);

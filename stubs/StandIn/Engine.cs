@@ -93,19 +93,7 @@ namespace StandIn
 			pressed = pressedNext;
 			pressedNext = new HashSet<KeyCode>();
 
-			bool again = true;
-			while (again)
-			{
-				again = false;
-				foreach (MonoBehaviour mb in Behaviours())
-				{
-					if (mb.started || !mb.enabled || !Live(mb)) continue;
-					if (!mb.awoken) { mb.awoken = true; mb.Call("Awake"); }
-					mb.started = true;
-					mb.Call("Start");
-					again = true;
-				}
-			}
+			RunStarts();
 
 			foreach (GameObject go in Scene())
 			{
@@ -145,7 +133,28 @@ namespace StandIn
 			foreach (var d in doomed.ToArray())
 				if (Time.time >= d.due) { doomed.Remove(d); DestroyNow(d.target); }
 
-			if (pendingScene != null) Load(pendingScene);
+			// Scripts turned on in a scene's last frame still start before the scene ends.
+			if (pendingScene == null) return;
+			RunStarts();
+			Load(pendingScene);
+		}
+
+		// Start, once, for each script that is on and active and has not started: before its first Update.
+		static void RunStarts()
+		{
+			bool again = true;
+			while (again)
+			{
+				again = false;
+				foreach (MonoBehaviour mb in Behaviours())
+				{
+					if (mb.started || !mb.enabled || !Live(mb)) continue;
+					if (!mb.awoken) { mb.awoken = true; mb.Call("Awake"); }
+					mb.started = true;
+					mb.Call("Start");
+					again = true;
+				}
+			}
 		}
 
 		// Ends the current scene's objects, has the host lay out the named one, then wakes its objects.

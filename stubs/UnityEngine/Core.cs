@@ -34,7 +34,6 @@ namespace UnityEngine
 				case "right": return GetKey(KeyCode.RightArrow);
 				case "up": return GetKey(KeyCode.UpArrow);
 				case "down": return GetKey(KeyCode.DownArrow);
-				case "escape": return GetKey(KeyCode.Escape);
 			}
 			throw new ArgumentException("Input Key named: " + name + " is unknown");
 		}
@@ -130,8 +129,6 @@ namespace UnityEngine
 	public struct LayerMask
 	{
 		static readonly List<string> names = new List<string> { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI", "", "" };
-
-		public int value;
 
 		// The project's own layers (such as "sibou") take the next user layer the first time they are named.
 		public static int NameToLayer(string layerName)

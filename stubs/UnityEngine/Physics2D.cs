@@ -21,13 +21,12 @@ namespace UnityEngine
 	public class Rigidbody2D : Component
 	{
 		public Vector2 velocity { get; set; }
-		public float mass { get; set; } = 1f;
 		public RigidbodyConstraints2D constraints { get; set; }
 
-		// A force acts over one physics step, as Unity's ForceMode2D.Force does.
+		// A force acts over one physics step on a body of mass 1, as Unity's ForceMode2D.Force does.
 		public void AddForce(Vector2 force)
 		{
-			velocity = velocity + force * (Time.fixedDeltaTime / mass);
+			velocity = velocity + force * Time.fixedDeltaTime;
 		}
 
 		internal void Simulate(float seconds)
@@ -51,6 +50,5 @@ namespace UnityEngine
 
 		public GameObject gameObject { get; }
 		public Transform transform { get { return gameObject.transform; } }
-		public Collider2D collider { get { return gameObject.GetComponent<Collider2D>(); } }
 	}
 }

@@ -120,7 +120,7 @@ namespace StandIn
 				i.owner.Call(i.method);
 			}
 
-			GameObject eye = Find(go => go.tag == "MainCamera");
+			GameObject eye = GameObject.FindWithTag("MainCamera");
 			Camera.current = eye == null ? null : eye.GetComponent<Camera>();
 			if (Camera.current != null)
 				foreach (MonoBehaviour mb in Behaviours())
@@ -149,7 +149,7 @@ namespace StandIn
 				foreach (MonoBehaviour mb in Behaviours())
 				{
 					if (mb.started || !mb.enabled || !Live(mb)) continue;
-					if (!mb.awoken) { mb.awoken = true; mb.Call("Awake"); }
+					Awake(mb);
 					mb.started = true;
 					mb.Call("Start");
 					again = true;
@@ -181,19 +181,23 @@ namespace StandIn
 
 		internal static void Added(Component component)
 		{
-			if (!loading && component is MonoBehaviour mb && !InPrefab(mb.gameObject) && mb.gameObject.activeInHierarchy)
-			{
-				mb.awoken = true;
-				mb.Call("Awake");
-			}
+			if (!loading && component is MonoBehaviour mb && !InPrefab(mb.gameObject) && mb.gameObject.activeInHierarchy) Awake(mb);
 		}
 
 		internal static void Awaken(GameObject go)
 		{
 			if (loading || InPrefab(go) || !go.activeInHierarchy) return;
 			foreach (Component c in go.components.ToArray())
-				if (c is MonoBehaviour mb && !mb.awoken && !mb.destroyed) { mb.awoken = true; mb.Call("Awake"); }
+				if (c is MonoBehaviour mb && !mb.destroyed) Awake(mb);
 			foreach (Transform child in go.transform.children.ToArray()) Awaken(child.gameObject);
+		}
+
+		// Awake, once for each script.
+		static void Awake(MonoBehaviour mb)
+		{
+			if (mb.awoken) return;
+			mb.awoken = true;
+			mb.Call("Awake");
 		}
 
 		internal static GameObject Find(Predicate<GameObject> match)

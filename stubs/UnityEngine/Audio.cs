@@ -78,7 +78,7 @@ namespace UnityEngine
 		public static int GetPosition(string deviceName)
 		{
 			if (recording == null) return 0;
-			return ((int)((Time.time - startedAt) * recording.frequency) % recording.samples + 1) % recording.samples;
+			return ((int)((Time.time - startedAt) * recording.frequency) + 1) % recording.samples;
 		}
 
 		static AudioClip ReadWav(string path)

@@ -26,6 +26,7 @@ public class score : MonoBehaviour
 		if (collision.gameObject.CompareTag("Player") && notCounted)
 		{
 			GameObject.Find("Character").GetComponent<CharacterScript>().Score += 1;
+			PlayerPrefs.SetFloat("SCORE", GameObject.Find("Character").GetComponent<CharacterScript>().Score);
 			notCounted = false;
 			GameObject.Find("scoreText").GetComponent<Text>().text = (GameObject.Find("Character").GetComponent<CharacterScript>().Score.ToString("F0"));
 			if (GameObject.Find("Character").GetComponent<CharacterScript>().Score == 21) 

@@ -266,6 +266,26 @@ public class RuleTests : GameTest
 	}
 
 	[Fact]
+	public void EndlessPiece_KeepsTheRunningScore()
+	{
+		PlayerPrefs.SetInt("movement", 1);
+		GameObject character = Stage();
+		Make("scoreText", typeof(Text));
+		GameObject[] pieces = new GameObject[9];
+		for (int i = 0; i < pieces.Length; i++) pieces[i] = Engine.Prefab("piece" + i, typeof(score));
+		GameObject point = Make("point", typeof(mugen2));
+		point.GetComponent<mugen2>().Stage = pieces;
+		Engine.Step();
+		Touch(Make("block", typeof(score)), character);
+		Touch(Make("block", typeof(score)), character);
+
+		Enter(point, character);
+		Engine.Step();
+		Assert.Equal(2f, character.GetComponent<CharacterScript>().Score);
+		Assert.Equal("2", TextOf("scoreText"));
+	}
+
+	[Fact]
 	public void Coins_CountPersistAndStopAt999()
 	{
 		PlayerPrefs.SetInt("COIN", 998);
@@ -328,9 +348,12 @@ public class RuleTests : GameTest
 	public void Bullet_StopsAtTheGoal()
 	{
 		Stage().tag = "Player";
+		GameObject first = Make("tama(Clone)", typeof(Rigidbody2D), typeof(BulletMover));
+		Engine.Run(0.5f);
 		GameObject bullet = Make("tama(Clone)", typeof(Rigidbody2D), typeof(BulletMover));
 		Engine.Run(0.5f);
 		float x = bullet.transform.position.x;
+		float firstX = first.transform.position.x;
 		Assert.True(x > 0f);
 
 		GameObject goal = Make("goal");
@@ -338,6 +361,7 @@ public class RuleTests : GameTest
 		Touch(bullet, goal);
 		Engine.Run(0.5f);
 		Assert.Equal(x, bullet.transform.position.x);
+		Assert.True(first.transform.position.x > firstX);
 	}
 
 	[Fact]

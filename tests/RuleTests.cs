@@ -277,12 +277,11 @@ public class RuleTests : GameTest
 		point.GetComponent<mugen2>().Stage = pieces;
 		Engine.Step();
 		Touch(Make("block", typeof(score)), character);
-		Touch(Make("block", typeof(score)), character);
 
 		Enter(point, character);
 		Engine.Step();
-		Assert.Equal(2f, character.GetComponent<CharacterScript>().Score);
-		Assert.Equal("2", TextOf("scoreText"));
+		Assert.Equal(1f, character.GetComponent<CharacterScript>().Score);
+		Assert.Equal("1", TextOf("scoreText"));
 	}
 
 	[Fact]

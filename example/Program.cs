@@ -1,7 +1,7 @@
 // The host's part, which Unity plays on a phone: lays out the objects that each scene's scripts look
 // up, runs the stand-in's player loop, and stands in for the player's finger, voice and the physics
-// engine's contacts. Plays the main path: LanguageScene → ToHomeScene → HomeScene1 → StageScene →
-// ResultScene → RankingScene. Its one argument is the microphone's WAV file (MICROPHONE_WAV).
+// engine's contacts. Plays the main path: LanguageScene → riyoukiyaku (the terms) → ToHomeScene →
+// HomeScene1 → StageScene → ResultScene → RankingScene. Its one argument is the microphone's WAV file (MICROPHONE_WAV).
 using System;
 using System.IO;
 using StandIn;
@@ -23,6 +23,8 @@ static class Program
 		Engine.Load("LanguageScene");
 		Show();
 		Click("Language1");
+		if (!Until("riyoukiyaku", 2f)) return 1;
+		Click("agree");
 		if (!Until("HomeScene1", 2f)) return 1;
 		Show();
 		Click("start");
@@ -90,6 +92,9 @@ static class Program
 				new GameObject("Language2", typeof(startmae33));
 				new GameObject("Language3", typeof(startmae333));
 				new GameObject("Language4", typeof(startmae3333));
+				break;
+			case "riyoukiyaku":
+				new GameObject("agree", typeof(agree));
 				break;
 			case "ToHomeScene":
 				new GameObject("GameObject", typeof(Tohome2));

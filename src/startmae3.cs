@@ -33,6 +33,6 @@ public class startmae3 : MonoBehaviour {
 	{
 		
 		yield return new WaitForSeconds (0.3f);
-		UnityEngine.SceneManagement.SceneManager.LoadScene ("ToHomeScene");
+		UnityEngine.SceneManagement.SceneManager.LoadScene ("riyoukiyaku");
 	}
 }

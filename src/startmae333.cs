@@ -30,6 +30,6 @@ public class startmae333 : MonoBehaviour {
 	IEnumerator F()
 	{
 		yield return new WaitForSeconds (0.3f);
-		UnityEngine.SceneManagement.SceneManager.LoadScene ("ToHomeScene");
+		UnityEngine.SceneManagement.SceneManager.LoadScene ("riyoukiyaku");
 	}
 }

@@ -14,7 +14,7 @@ public class startmae3333 : MonoBehaviour {
 			StartCoroutine ("E");
 		} else if (agreement != 20170527) {
 
-			UnityEngine.SceneManagement.SceneManager.LoadScene ("ToHomeScene");
+			StartCoroutine ("F");
 		}
 	}
 

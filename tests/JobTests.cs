@@ -27,8 +27,14 @@ public class JobTests : GameTest
 		Engine.Step();
 		Click("Language3");
 		Assert.Equal(3, PlayerPrefs.GetInt("gengo"));
+		Assert.Equal("riyoukiyaku", NextScene());
+
+		PlayerPrefs.SetInt("Is_agreement", 20170527);
+		Make("Language3", typeof(startmae333));
+		Engine.Step();
+		Click("Language3");
 		Engine.Run(0.25f);
-		Assert.Equal("", Engine.ActiveScene);
+		Assert.Equal("riyoukiyaku", Engine.ActiveScene);
 		Assert.Equal("ToHomeScene", NextScene(0.1f));
 	}
 

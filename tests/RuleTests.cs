@@ -106,6 +106,20 @@ public class RuleTests : GameTest
 		Assert.Equal("ToHomeScene", NextScene());
 	}
 
+	[Theory]
+	[InlineData(typeof(startmae3))]
+	[InlineData(typeof(startmae33))]
+	[InlineData(typeof(startmae3333))]
+	public void LanguageButton_WithoutAgreementOpensTheTermsAfterItsWait(System.Type button)
+	{
+		Make("language", button);
+		Engine.Step();
+		Click("language");
+		Engine.Run(0.25f);
+		Assert.Equal("", Engine.ActiveScene);
+		Assert.Equal("riyoukiyaku", NextScene(0.1f));
+	}
+
 	[Fact]
 	public void LanguageButtonInSettings_ClosesTheAdsBeforeOpeningLanguageScene()
 	{

@@ -1,7 +1,8 @@
 // The host's part, which Unity plays on a phone: lays out the objects that each scene's scripts look
 // up, runs the stand-in's player loop, and stands in for the player's finger, voice and the physics
 // engine's contacts. Plays the main path: LanguageScene → riyoukiyaku (the terms) → ToHomeScene →
-// HomeScene1 → StageScene → ResultScene → RankingScene. Its one argument is the microphone's WAV file (MICROPHONE_WAV).
+// HomeScene1 → StageScene → ResultScene → RankingScene. Its one argument is the microphone's WAV
+// file (MICROPHONE_WAV).
 using System;
 using System.IO;
 using StandIn;

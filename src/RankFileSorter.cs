@@ -22,12 +22,12 @@ public class RankFileSorter : MonoBehaviour {
             }
             tr.Close();
             hairetu.Sort();
-            TextWriter tw2 = new StreamWriter(Application.persistentDataPath + "/sort.txt");
+            TextWriter tw = new StreamWriter(Application.persistentDataPath + "/sort.txt");
             foreach (string s in hairetu)
             {
-                tw2.WriteLine(s);
+                tw.WriteLine(s);
             }
-            tw2.Close();
+            tw.Close();
 
 
 

@@ -29,12 +29,12 @@ public class setting_show : MonoBehaviour
 	{
 
 		GameObject gObj= GameObject.Find("GameObject");
-		GameObject children = gObj.transform.FindChild("setting").gameObject;
-		GameObject children2 = gObj.transform.FindChild("setting2").gameObject;
-		GameObject children3 = gObj.transform.FindChild("setting3").gameObject;
-		children.SetActive(true);
-		children2.SetActive(true);
-		children3.SetActive(true);
+		GameObject setting = gObj.transform.FindChild("setting").gameObject;
+		GameObject setting2 = gObj.transform.FindChild("setting2").gameObject;
+		GameObject setting3 = gObj.transform.FindChild("setting3").gameObject;
+		setting.SetActive(true);
+		setting2.SetActive(true);
+		setting3.SetActive(true);
 	}
 
 }

@@ -33,21 +33,21 @@ public class sort3 : MonoBehaviour {
 
     // Use this for initialization
     void Start () {
-        TextReader tr2 = new StreamReader(Application.persistentDataPath + "/rank3.txt");
-        List<string> hairetu2 = new List<string>();
-        string buf2;
-        while ((buf2 = tr2.ReadLine()) != null)
+        TextReader tr = new StreamReader(Application.persistentDataPath + "/rank3.txt");
+        List<string> hairetu = new List<string>();
+        string buf;
+        while ((buf = tr.ReadLine()) != null)
         {
-            hairetu2.Add(buf2);
+            hairetu.Add(buf);
         }
-        tr2.Close();
-        Sort(hairetu2);
-        TextWriter tw3 = new StreamWriter(Application.persistentDataPath + "/sort3.txt");
-        foreach (string s in hairetu2)
+        tr.Close();
+        Sort(hairetu);
+        TextWriter tw = new StreamWriter(Application.persistentDataPath + "/sort3.txt");
+        foreach (string s in hairetu)
         {
-            tw3.WriteLine(s);
+            tw.WriteLine(s);
         }
-        tw3.Close();
+        tw.Close();
 
     }
 }

@@ -33,24 +33,24 @@ public class sort4 : MonoBehaviour {
 
 	void Start () {
 
-            TextReader tr2 = new StreamReader(Application.persistentDataPath + "/rank4.txt");
-            List<string> hairetu2 = new List<string>();
-            string buf2;
-            while ((buf2 = tr2.ReadLine()) != null)
+            TextReader tr = new StreamReader(Application.persistentDataPath + "/rank4.txt");
+            List<string> hairetu = new List<string>();
+            string buf;
+            while ((buf = tr.ReadLine()) != null)
             {
-                hairetu2.Add(buf2);
+                hairetu.Add(buf);
             }
-            tr2.Close();
-            Sort(hairetu2);
-            hairetu2.Reverse();
+            tr.Close();
+            Sort(hairetu);
+            hairetu.Reverse();
 
 
-            TextWriter tw3 = new StreamWriter(Application.persistentDataPath + "/sort4.txt");
-            foreach (string s in hairetu2)
+            TextWriter tw = new StreamWriter(Application.persistentDataPath + "/sort4.txt");
+            foreach (string s in hairetu)
             {
-                tw3.WriteLine(s);
+                tw.WriteLine(s);
             }
-            tw3.Close();
+            tw.Close();
         
 
 

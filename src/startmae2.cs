@@ -12,12 +12,12 @@ public class startmae2: MonoBehaviour {
 
 	void Update()
 	{
-		int gap = PlayerPrefs.GetInt("CLEARSTAGE");
-		if (gap == 2) {
+		int clearStage = PlayerPrefs.GetInt("CLEARSTAGE");
+		if (clearStage == 2) {
 			UnityEngine.SceneManagement.SceneManager.LoadScene ("HomeScene2");
-		} else if (gap == 3) {
+		} else if (clearStage == 3) {
 			UnityEngine.SceneManagement.SceneManager.LoadScene ("HomeScene3");
-		} else if (gap == 1) {
+		} else if (clearStage == 1) {
 			UnityEngine.SceneManagement.SceneManager.LoadScene ("HomeScene1");
 
 		}

@@ -4,8 +4,8 @@ public class syokivolume2 : MonoBehaviour {
 
 
 	void Start () {
-			int gap =PlayerPrefs.GetInt ("VOLUME");
-			if(gap==1){
+			int volumeSet =PlayerPrefs.GetInt ("VOLUME");
+			if(volumeSet==1){
 			}else{
 			PlayerPrefs.SetInt("VOLUME",1);
 			PlayerPrefs.SetInt("LEVEL",60);

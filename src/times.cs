@@ -14,9 +14,9 @@ public class times : MonoBehaviour
 	//set the starting time
 	void Start()
 	{
-		float tt =	PlayerPrefs.GetFloat ("TIMETIME");
-		GameObject.Find ("timetext").GetComponent<times> ().countTime = tt;
-		GameObject.Find("timetext").GetComponent<Text>().text=tt.ToString("F2");
+		float startTime =	PlayerPrefs.GetFloat ("TIMETIME");
+		GameObject.Find ("timetext").GetComponent<times> ().countTime = startTime;
+		GameObject.Find("timetext").GetComponent<Text>().text=startTime.ToString("F2");
 
 	}
 

@@ -20,11 +20,11 @@ public class volumecon : MonoBehaviour
         if (slider.value != level)
         {
 
-            int asd = (int)System.Math.Truncate(slider.value);
-            float asd2 = (float)System.Math.Truncate(slider.value);
-            GameObject.Find("Character").GetComponent<AudioSource>().volume = asd2 / 100;
-            PlayerPrefs.SetInt("LEVEL", asd);
-            PlayerPrefs.SetFloat("LEVEL2", asd2 / 100);
+            int newLevel = (int)System.Math.Truncate(slider.value);
+            float newLevelF = (float)System.Math.Truncate(slider.value);
+            GameObject.Find("Character").GetComponent<AudioSource>().volume = newLevelF / 100;
+            PlayerPrefs.SetInt("LEVEL", newLevel);
+            PlayerPrefs.SetFloat("LEVEL2", newLevelF / 100);
         }
     }
     public void MoveSlider()

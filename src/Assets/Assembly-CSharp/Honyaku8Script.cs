@@ -11,19 +11,19 @@ public class Honyaku8Script : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 	
-		int guu = PlayerPrefs.GetInt("gengo");
+		int gengo = PlayerPrefs.GetInt("gengo");
 		
-		if (guu==1){
+		if (gengo==1){
 			GameObject.Find("clear").GetComponent<TextLocalizer>().enabled = true;
 			GameObject.Find("clear").GetComponent<TextLocalizer2>().enabled=false;
 			GameObject.Find("clear").GetComponent<TextLocalizer3>().enabled=false;
 	
-		}else if(guu==2){
+		}else if(gengo==2){
 			GameObject.Find("clear").GetComponent<TextLocalizer2>().enabled = true;
 			GameObject.Find("clear").GetComponent<TextLocalizer>().enabled=false;
 			GameObject.Find("clear").GetComponent<TextLocalizer3>().enabled=false;
 			
-		}else if(guu==3){
+		}else if(gengo==3){
 			GameObject.Find("clear").GetComponent<TextLocalizer3>().enabled = true;
 			GameObject.Find("clear").GetComponent<TextLocalizer>().enabled=false;
 			GameObject.Find("clear").GetComponent<TextLocalizer2>().enabled=false;

@@ -11,27 +11,27 @@ public class HonyakuScript : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 	
-		int guu = PlayerPrefs.GetInt("gengo");
+		int gengo = PlayerPrefs.GetInt("gengo");
 		
-		if (guu==1){
+		if (gengo==1){
 			GameObject.Find("Title").GetComponent<TextLocalizer>().enabled = true;
 			GameObject.Find("Title").GetComponent<TextLocalizer2>().enabled=false;
 			GameObject.Find("Title").GetComponent<TextLocalizer3>().enabled=false;
 			GameObject.Find("Title").GetComponent<TextLocalizer4>().enabled=false;
 	
-		}else if(guu==2){
+		}else if(gengo==2){
 			GameObject.Find("Title").GetComponent<TextLocalizer2>().enabled = true;
 			GameObject.Find("Title").GetComponent<TextLocalizer>().enabled=false;
 			GameObject.Find("Title").GetComponent<TextLocalizer3>().enabled=false;
 			GameObject.Find("Title").GetComponent<TextLocalizer4>().enabled=false;
 				
-		}else if(guu==3){
+		}else if(gengo==3){
 			GameObject.Find("Title").GetComponent<TextLocalizer3>().enabled = true;
 			GameObject.Find("Title").GetComponent<TextLocalizer>().enabled=false;
 			GameObject.Find("Title").GetComponent<TextLocalizer2>().enabled=false;
 			GameObject.Find("Title").GetComponent<TextLocalizer4>().enabled=false;
 	
-		}else if(guu==4){
+		}else if(gengo==4){
 			GameObject.Find("Title").GetComponent<TextLocalizer4>().enabled = true;
 			GameObject.Find("Title").GetComponent<TextLocalizer>().enabled=false;
 			GameObject.Find("Title").GetComponent<TextLocalizer2>().enabled=false;

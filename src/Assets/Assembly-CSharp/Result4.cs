@@ -11,20 +11,20 @@ public class Result4 : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		
-		float score = PlayerPrefs.GetFloat("TIME4");
+		float timeF = PlayerPrefs.GetFloat("TIME4");
 
 		
 		
-		int guu = PlayerPrefs.GetInt("gengo");
+		int gengo = PlayerPrefs.GetInt("gengo");
 		
-		if (guu==1){
-			GameObject.Find("laptimetext").GetComponent<Text>().text = "FinishTime" + score.ToString("F2")+"sec";
-		}else if (guu==3){
-			GameObject.Find("laptimetext").GetComponent<Text>().text = "FinishTime" + score.ToString("F2")+"sec";
-		}else if (guu==2){
-			GameObject.Find("laptimetext").GetComponent<Text>().text = "FinishTime" + score.ToString("F2")+"sec";
-		}else if (guu==4){
-			GameObject.Find("laptimetext").GetComponent<Text>().text = "FinishTime" + score.ToString("F2")+"sec"; 
+		if (gengo==1){
+			GameObject.Find("laptimetext").GetComponent<Text>().text = "FinishTime" + timeF.ToString("F2")+"sec";
+		}else if (gengo==3){
+			GameObject.Find("laptimetext").GetComponent<Text>().text = "FinishTime" + timeF.ToString("F2")+"sec";
+		}else if (gengo==2){
+			GameObject.Find("laptimetext").GetComponent<Text>().text = "FinishTime" + timeF.ToString("F2")+"sec";
+		}else if (gengo==4){
+			GameObject.Find("laptimetext").GetComponent<Text>().text = "FinishTime" + timeF.ToString("F2")+"sec"; 
 		}
 		
 	

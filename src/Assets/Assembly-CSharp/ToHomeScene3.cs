@@ -33,10 +33,10 @@ public class ToHomeScene3 : MonoBehaviour {
 		
 		yield return new WaitForSeconds (0.3f);
 		
-		int guu = PlayerPrefs.GetInt("CLEARSTAGE");
-		if(guu ==2){
+		int clearStage = PlayerPrefs.GetInt("CLEARSTAGE");
+		if(clearStage ==2){
 			SceneManager.LoadScene ("HomeScene2" );}
-		else if(guu ==3){
+		else if(clearStage ==3){
 			SceneManager.LoadScene ("HomeScene3" );}
 		else{
 			SceneManager.LoadScene ("HomeScene1" );}

@@ -13,10 +13,10 @@ public class Tohome2 : MonoBehaviour {
 
 		PlayerPrefs.SetInt("KAISUU", 0);
 		
-		int guu = PlayerPrefs.GetInt("CLEARSTAGE");
-		if(guu ==2){
+		int clearStage = PlayerPrefs.GetInt("CLEARSTAGE");
+		if(clearStage ==2){
  			SceneManager.LoadScene ("HomeScene2" );
-		}else if(guu ==3){
+		}else if(clearStage ==3){
 			SceneManager.LoadScene ("HomeScene3" );
 			
 		}else{

@@ -6,10 +6,10 @@ public class coin_tukuru5 : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-		float sueedoX = Random.Range(60f,260f);
-		float sueedoY = Random.Range(8f,10f);
-		float sueedoZ = Random.Range(0f,0f);
+		float posX = Random.Range(60f,260f);
+		float posY = Random.Range(8f,10f);
+		float posZ = Random.Range(0f,0f);
 		
-		Instantiate(coin5,new Vector2(sueedoX , sueedoY),Quaternion.identity);
+		Instantiate(coin5,new Vector2(posX , posY),Quaternion.identity);
 	}
 }

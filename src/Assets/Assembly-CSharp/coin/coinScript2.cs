@@ -15,8 +15,8 @@ public class coinScript2 : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		GameObject.Find("coinText").GetComponent<Text>().text = "×" + PlayerPrefs.GetInt("COIN").ToString();
-		int co = PlayerPrefs.GetInt("COIN");
-		if(co >= 999){
+		int coin = PlayerPrefs.GetInt("COIN");
+		if(coin >= 999){
 		PlayerPrefs.SetInt("COIN", 999);
 
 		}

@@ -3,7 +3,7 @@ using UnityEngine;
 public class groundfall2 : MonoBehaviour
 {
 
-    bool b;
+    bool falling;
 
     void OnCollisionEnter2D(Collision2D collision)
     {
@@ -15,13 +15,13 @@ public class groundfall2 : MonoBehaviour
 
     public void Fall()
     {
-        b = true;
+        falling = true;
     }
 
     // Update is called once per frame
     void Update()
     {
-        if (b == true)
+        if (falling == true)
         {
             transform.position += new Vector3(0f, -0.003f, 0);
         }

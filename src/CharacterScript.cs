@@ -59,13 +59,13 @@ public class CharacterScript : MonoBehaviour
 	public float GetAveragedVolume()
 	{
 		float[] data = new float[256];
-		float a = 0;
+		float sum = 0;
 		GetComponent<AudioSource>().GetOutputData(data, 0);
 		foreach (float s in data)
 		{
-			a += Mathf.Abs(s);
+			sum += Mathf.Abs(s);
 		}
-		return a / 256.0f;
+		return sum / data.Length;
 	}
 
 	void OnCollisionEnter2D(Collision2D col)

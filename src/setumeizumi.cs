@@ -15,7 +15,6 @@ public class setumeizumi : MonoBehaviour
 	void Update () 
 	{
 	int setumeizumi = PlayerPrefs.GetInt("SETUMEIZUMI");
-		int agreement = PlayerPrefs.GetInt ("Is_agreement");
 
 
 

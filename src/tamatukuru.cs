@@ -16,13 +16,13 @@ public class tamatukuru : MonoBehaviour {
 		float vol = GameObject.Find ("Character").GetComponent<CharacterScript> ().GetAveragedVolume ();
 		if (vol >= 0.025f && !hassya) {
 					GameObject.Find ("sound2").GetComponent<shotsound> ().enabled = true;
-			Instantiate (tama, transform.position + new Vector3 (0f, 0f, 0f), transform.rotation);
+			Instantiate (tama, transform.position, transform.rotation);
 					hassya = true;
-					Invoke ("a", 3f);
+					Invoke ("Reload", 3f);
 			}
 	}
 
-	void a(){
+	void Reload(){
 		hassya = false;
 	}
 }

@@ -13,11 +13,11 @@ public class voicetrap : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-		float level = GameObject.Find ("Character").GetComponent<CharacterScript> ().GetAveragedVolume () * 1;	
+		float level = GameObject.Find ("Character").GetComponent<CharacterScript> ().GetAveragedVolume ();	
 		if (level >= 0.025f) {
 
-			GameObject bodybod = GameObject.Find ("togeballa");
-			bodybod.transform.FindChild ("togeballb").gameObject.SetActive (true);
+			GameObject togeballa = GameObject.Find ("togeballa");
+			togeballa.transform.FindChild ("togeballb").gameObject.SetActive (true);
 
 
 		}

@@ -11,22 +11,21 @@ public class LanguageselectedScript : MonoBehaviour {
 	
 	}
 	public void ButtonPush() {
-		int guu = PlayerPrefs.GetInt("gengo");
-		int aru = PlayerPrefs.GetInt("Is_agreement");
+		int gengo = PlayerPrefs.GetInt("gengo");
 		
-		if (guu==1){
+		if (gengo==1){
 			SceneManager.LoadScene ("ToHomeScene" );
 			
-		}else if (guu==2){
+		}else if (gengo==2){
 			SceneManager.LoadScene ("ToHomeScene" );
 			
-		}else if (guu==3){
+		}else if (gengo==3){
 			SceneManager.LoadScene ("ToHomeScene" );
 			
-		}else if (guu==4){
+		}else if (gengo==4){
 			SceneManager.LoadScene ("ToHomeScene" );
 			
-		}if (guu==0){
+		}if (gengo==0){
 			SceneManager.LoadScene ("LanguageScene" );
 			
 		}

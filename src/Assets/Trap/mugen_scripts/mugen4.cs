@@ -3,7 +3,7 @@ using UnityEngine;
 public class mugen4 : MonoBehaviour {
 
     public GameObject[] Stage;
-    bool b = true;
+    bool canAddPiece = true;
 
     // Use this for initialization
     void Start()
@@ -19,12 +19,12 @@ public class mugen4 : MonoBehaviour {
 
     void OnTriggerEnter2D(Collider2D collision)
     {
-        if (collision.gameObject.CompareTag("Player") && b == true)
+        if (collision.gameObject.CompareTag("Player") && canAddPiece == true)
         {
             Vector2 pos = transform.position;
-            GameObject clone = Stage[Random.Range(0, Stage.Length)];
-            Instantiate(clone, new Vector2(pos.x += 30, pos.y = pos.y), Quaternion.identity);
-            b = false;
+            GameObject piece = Stage[Random.Range(0, Stage.Length)];
+            Instantiate(piece, new Vector2(pos.x + 30, pos.y), Quaternion.identity);
+            canAddPiece = false;
         }
     }
 }

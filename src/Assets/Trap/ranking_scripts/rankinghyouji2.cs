@@ -27,13 +27,12 @@ public class rankinghyouji2 : MonoBehaviour
         }
         catch (System.Exception e)
         {
-            guitxt = SetDefaultText();
+            guitxt = DefaultText();
         }
     }
 
-    private string SetDefaultText()
+    private string DefaultText()
     {
-        string text = "---";
-        return text;
+        return "---";
     }
 }

@@ -26,13 +26,12 @@ public class rankinghyouji4 : MonoBehaviour {
         }
         catch (System.Exception e)
         {
-            guitxt = SetDefaultText();
+            guitxt = DefaultText();
         }
     }
 
-    private string SetDefaultText()
+    private string DefaultText()
     {
-        string text = "---";
-        return text;
+        return "---";
     }
 }

@@ -18,7 +18,6 @@ public class debug : MonoBehaviour
     private bool isGrounded = false;
     private Animator anim;
     private Renderer renderer;
-    private int Cnt;
     private void Awake()
     {
 

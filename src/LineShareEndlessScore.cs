@@ -5,30 +5,30 @@ public class LineShareEndlessScore : MonoBehaviour
 {
     public void ButtonPush()
 	{
-		float scorea = PlayerPrefs.GetFloat ("SCORE");
-		float timea  = PlayerPrefs.GetFloat("TIMETIME");
-		float movea = PlayerPrefs.GetInt ("movement");
+		float scoreF = PlayerPrefs.GetFloat ("SCORE");
+		float timeF  = PlayerPrefs.GetFloat("TIMETIME");
+		float movement = PlayerPrefs.GetInt ("movement");
 		float retryCount = GameObject.Find ("retryicon2").GetComponent<retry> ().RetryCount;
 		
 		int gengo = PlayerPrefs.GetInt("gengo");
         if (gengo == 1)
         {
-            Application.OpenURL("http://line.me/R/msg/text/?" + WWW.EscapeURL("StageEndlessFinish!  Score" + scorea.ToString("F0") + "  Time" + timea.ToString("F2") + "  Movement" + movea.ToString("F0") + "  Continue" + retryCount.ToString("F0") + "\n声で遊ぶゲーム「休むな！８部音符ちゃん♪」"
+            Application.OpenURL("http://line.me/R/msg/text/?" + WWW.EscapeURL("StageEndlessFinish!  Score" + scoreF.ToString("F0") + "  Time" + timeF.ToString("F2") + "  Movement" + movement.ToString("F0") + "  Continue" + retryCount.ToString("F0") + "\n声で遊ぶゲーム「休むな！８部音符ちゃん♪」"
                                                                                                                                  + "\nhttp://www.game-portal.example/game/00000" + " @ExampleGameDevさんから" + "\n #YASUHATI"));
         }
         else if (gengo == 2)
         {
-            Application.OpenURL("http://line.me/R/msg/text/?" + WWW.EscapeURL("StageEndlessFinish!  Score" + scorea.ToString("F0") + "  Time" + timea.ToString("F2") + "  Movement" + movea.ToString("F0") + "  Continue" + retryCount.ToString("F0") + "\n声で遊ぶゲーム「休むな！８部音符ちゃん♪」"
+            Application.OpenURL("http://line.me/R/msg/text/?" + WWW.EscapeURL("StageEndlessFinish!  Score" + scoreF.ToString("F0") + "  Time" + timeF.ToString("F2") + "  Movement" + movement.ToString("F0") + "  Continue" + retryCount.ToString("F0") + "\n声で遊ぶゲーム「休むな！８部音符ちゃん♪」"
                                                                                                                                  + "\nhttp://www.game-portal.example/game/00000" + " @ExampleGameDevさんから" + "\n #YASUHATI"));
         }
         else if (gengo == 3)
         {
-            Application.OpenURL("http://line.me/R/msg/text/?" + WWW.EscapeURL("StageEndlessFinish!  Score" + scorea.ToString("F0") + "  Time" + timea.ToString("F2") + "  Movement" + movea.ToString("F0") + "  Continue" + retryCount.ToString("F0") + "\n声で遊ぶゲーム「休むな！８部音符ちゃん♪」"
+            Application.OpenURL("http://line.me/R/msg/text/?" + WWW.EscapeURL("StageEndlessFinish!  Score" + scoreF.ToString("F0") + "  Time" + timeF.ToString("F2") + "  Movement" + movement.ToString("F0") + "  Continue" + retryCount.ToString("F0") + "\n声で遊ぶゲーム「休むな！８部音符ちゃん♪」"
                                                                                                                                  + "\nhttp://www.game-portal.example/game/00000" + " @ExampleGameDevさんから" + "\n #YASUHATI"));
         }
         else if (gengo == 4)
         {
-            Application.OpenURL("http://line.me/R/msg/text/?" + WWW.EscapeURL("StageEndlessFinish!  Score" + scorea.ToString("F0") + "  Time" + timea.ToString("F2") + "  Movement" + movea.ToString("F0") + "  Continue" + retryCount.ToString("F0") + "\n声で遊ぶゲーム「休むな！８部音符ちゃん♪」"
+            Application.OpenURL("http://line.me/R/msg/text/?" + WWW.EscapeURL("StageEndlessFinish!  Score" + scoreF.ToString("F0") + "  Time" + timeF.ToString("F2") + "  Movement" + movement.ToString("F0") + "  Continue" + retryCount.ToString("F0") + "\n声で遊ぶゲーム「休むな！８部音符ちゃん♪」"
                                                                                                                                  + "\nhttp://www.game-portal.example/game/00000" + " @ExampleGameDevさんから" + "\n #YASUHATI"));
         }
 		

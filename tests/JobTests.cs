@@ -273,6 +273,15 @@ public class JobTests : GameTest
 		Make("tweet", typeof(TwitterShare));
 		Click("tweet");
 		Assert.True(Logged("OpenURL: https://twitter.com/intent/tweet?text=Stage1Finish!++FinishTime12.50sec%0aNow+playing+ALDERIA."));
+
+		// gengo 3 is English on Weibo too, in every finish and score share.
+		Make("retryicon2", typeof(retry));
+		foreach (System.Type share in new[] { typeof(WeiboShare), typeof(WeiboShareStage3Finish), typeof(WeiboShareEndlessScore) })
+		{
+			Make(share.Name, share);
+			Click(share.Name);
+		}
+		Assert.Equal(3, Engine.Log.FindAll(line => line.Contains("%0aI+am+playing")).Count);
 	}
 
 	[Fact]
